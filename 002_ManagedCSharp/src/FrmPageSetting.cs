@@ -214,7 +214,7 @@ namespace ManagedCSharp
         {
             int aa;
 
-            if (txtHeader.Text.IndexOf('\t') > 0)
+            if (txtHeader.Text.IndexOf('\t') >= 0)
             {
                 int cnt = CountChar(txtHeader.Text, '\t');
                 aa = txtHeader.SelectionStart;
@@ -240,7 +240,7 @@ namespace ManagedCSharp
         private void txtFooter_TextChanged(object sender, EventArgs e)
         {
             int aa;
-            if (txtFooter.Text.IndexOf('\t') > 0)
+            if (txtFooter.Text.IndexOf('\t') >= 0)
             {
                 int cnt = CountChar(txtFooter.Text, '\t');
                 aa = txtFooter.SelectionStart;
