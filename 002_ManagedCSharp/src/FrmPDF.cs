@@ -128,6 +128,10 @@ namespace ManagedCSharp
                 rdbJPGType1.AutoCheck = false;
                 rdbPNGType1.Paint += new PaintEventHandler(this.rdbPDFType_Paint);
                 rdbPNGType1.AutoCheck = false;
+                // Mono's RadioButton turns Checked over on a click even with AutoCheck off, so a
+                // click on a masked choice takes its check off again.
+                foreach (RadioButton masked in new[] { rdbPDFType1, rdbPDFType2, rdbPDFType3, rdbPDFType5, rdbJPGType1, rdbPNGType1 })
+                    masked.Click += (s, ev) => ((RadioButton)s).Checked = false;
                 lblLicenseNotice.Visible = true;
                 lnkPurchase.Visible = true;
 
