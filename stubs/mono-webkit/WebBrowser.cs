@@ -34,11 +34,15 @@ namespace Mono.WebKit
             return true;
         }
 
-        /// <summary>A whole new document: the load events follow, as after a navigation.</summary>
+        /// <summary>
+        /// A whole new document (or, with null, the same one again, as a reload of markup that came
+        /// from no address gives): the load events follow, as after a navigation.
+        /// </summary>
         internal void LoadDocument(string html)
         {
             if (LoadStarted != null) LoadStarted(this, new LoadStartedEventArgs(Url, ""));
-            document = new Document(this, html);
+            if (html != null)
+                document = new Document(this, html);
             if (LoadCommited != null) LoadCommited(this, new LoadCommitedEventArgs(Url));
             if (LoadFinished != null) LoadFinished(this, new LoadFinishedEventArgs(Url));
         }
@@ -55,7 +59,7 @@ namespace Mono.WebKit
         public void FocusOut() { }
         public void Shutdown() { }
 
-        public INavigation Navigation { get { throw new NotSupportedException(); } }
+        public INavigation Navigation { get { return new Navigation(this); } }
         public void ExecuteScript(string script) { throw new NotSupportedException(); }
         public void Render(byte[] data) { throw new NotSupportedException(); }
         public void Render(string html) { throw new NotSupportedException(); }
@@ -82,6 +86,32 @@ namespace Mono.WebKit
         public event Mono.WebBrowser.ProgressChangedEventHandler ProgressChanged;
         public event SecurityChangedEventHandler SecurityChanged;
         public event StatusChangedEventHandler StatusChanged;
+    }
+
+    /// <summary>Mono's WebBrowser reloads whenever it is enabled or disabled (a modal dialog over it).</summary>
+    public class Navigation : INavigation
+    {
+        readonly WebBrowser browser;
+
+        internal Navigation(WebBrowser browser)
+        {
+            this.browser = browser;
+        }
+
+        public void Reload() { browser.LoadDocument(null); }
+        public void Reload(ReloadOption option) { browser.LoadDocument(null); }
+
+        public bool Back() { throw new NotSupportedException(); }
+        public bool Forward() { throw new NotSupportedException(); }
+        public void Go(int index) { throw new NotSupportedException(); }
+        public void Go(int index, bool relative) { throw new NotSupportedException(); }
+        public void Go(string url) { throw new NotSupportedException(); }
+        public void Go(string url, LoadFlags flags) { throw new NotSupportedException(); }
+        public void Home() { throw new NotSupportedException(); }
+        public void Stop() { throw new NotSupportedException(); }
+        public bool CanGoBack { get { throw new NotSupportedException(); } }
+        public bool CanGoForward { get { throw new NotSupportedException(); } }
+        public int HistoryCount { get { throw new NotSupportedException(); } }
     }
 
     /// <summary>The view: it keeps where it was asked to scroll.</summary>
@@ -200,6 +230,7 @@ namespace Mono.WebKit
     {
         static readonly string[] VoidTags = { "area", "base", "br", "col", "embed", "hr", "img", "input", "link", "meta", "param", "source", "wbr" };
         static readonly string[] RawTextTags = { "script", "style", "textarea", "title" };
+        static readonly string[] DocumentTags = { "html", "head", "body" };
 
         internal readonly string tag;   // lower case
         internal readonly List<KeyValuePair<string, string>> attributes = new List<KeyValuePair<string, string>>();
@@ -252,7 +283,7 @@ namespace Mono.WebKit
             set
             {
                 children.Clear();
-                Parse(value, this);
+                Parse(value, this, true);
             }
         }
 
@@ -340,9 +371,10 @@ namespace Mono.WebKit
 
         /// <summary>
         /// Parses markup into children of parent. An element left open ends with the markup, an end
-        /// tag that closes nothing is dropped, and doctype or processing instructions are skipped.
+        /// tag that closes nothing is dropped, and doctype or processing instructions are skipped; in a
+        /// fragment (InnerHTML) the html, head and body tags are dropped too, as a browser does.
         /// </summary>
-        internal static void Parse(string s, Element parent)
+        internal static void Parse(string s, Element parent, bool fragment)
         {
             Element current = parent;
             int i = 0;
@@ -381,7 +413,7 @@ namespace Mono.WebKit
                 }
                 else if (i + 1 < s.Length && char.IsLetter(s[i + 1]))
                 {
-                    i = ParseTag(s, i, ref current);
+                    i = ParseTag(s, i, ref current, fragment);
                 }
                 else
                 {
@@ -392,7 +424,7 @@ namespace Mono.WebKit
         }
 
         /// <summary>Reads the start tag at i into a new child of current; returns where the markup goes on.</summary>
-        static int ParseTag(string s, int i, ref Element current)
+        static int ParseTag(string s, int i, ref Element current, bool fragment)
         {
             int j = i + 1;
             while (j < s.Length && !char.IsWhiteSpace(s[j]) && s[j] != '>' && s[j] != '/')
@@ -438,6 +470,8 @@ namespace Mono.WebKit
                     element.attributes.Add(new KeyValuePair<string, string>(name, value));
             }
             j = Math.Min(j + 1, s.Length);
+            if (fragment && Array.IndexOf(DocumentTags, element.tag) >= 0)
+                return j;
             current.Add(element);
             if (Array.IndexOf(RawTextTags, element.tag) >= 0)
             {
@@ -487,7 +521,7 @@ namespace Mono.WebKit
             this.browser = browser;
             owner = this;
             var top = new Element(this, "");
-            Element.Parse(html, top);
+            Element.Parse(html, top, false);
             root = Find(top, "html");
             if (root == null)
             {
