@@ -21,15 +21,13 @@ namespace SayFormulaApi
         const string USAGE = "usage: setting <ini> [<log file>] | pdf <ini> | page <block file> <pages> | fusen <json file> | fusen-update <mode> <oid> [<json file>] | fusen-close | tohtml <pdf file> <html out> | html <html file> | quit";
 
         static Form host;
-        static ApplicationContext context;
 
         public static int SolvePrimalProblem(object[] args)
         {
             host = new Form();
             IntPtr hwnd = host.Handle;     // ホストウィンドウ(表示しない)
-            context = new ApplicationContext();
             new Thread(ReadCommands) { IsBackground = true }.Start();
-            Application.Run(context);
+            Application.Run();
             return 0;
         }
 
@@ -48,7 +46,7 @@ namespace SayFormulaApi
                     Console.WriteLine("error: " + ex.Message);
                 }
             }
-            host.BeginInvoke(new Action(context.ExitThread));
+            host.BeginInvoke(new Action(Application.ExitThread));
         }
 
         static void RunCommand(string[] w)
@@ -64,21 +62,24 @@ namespace SayFormulaApi
                         setting.isWriteLog2 = 1;
                         setting.operateLog2DirFn = w[2];
                     }
-                    setting.ShowDialog();
+                    using (setting)
+                        setting.ShowDialog();
                     foreach (FieldInfo field in typeof(FrmSetting).GetFields())
                         if (field.Name.StartsWith("return"))
                             Console.WriteLine(field.Name + "=" + field.GetValue(setting));
                     break;
                 case "pdf" when w.Length > 1:
                     var pdf = new FrmPDF { hwndAcro = hwnd, iniPathFn = w[1], leftAcro = wa.Left, topAcro = wa.Top, rightAcro = wa.Right, bottomAcro = wa.Bottom };
-                    pdf.ShowDialog();
+                    using (pdf)
+                        pdf.ShowDialog();
                     Console.WriteLine("returnValue=" + pdf.returnValue);
                     break;
                 case "page" when w.Length > 2:
                     var page = new FrmPageSetting { hwndAcro = hwnd, leftAcro = wa.Left, topAcro = wa.Top, rightAcro = wa.Right, bottomAcro = wa.Bottom };
                     page.pPageSettingbyte = File.Exists(w[1]) ? File.ReadAllBytes(w[1]) : new byte[1688];
                     page.maxpage = long.Parse(w[2]);
-                    page.ShowDialog();
+                    using (page)
+                        page.ShowDialog();
                     Console.WriteLine("returnValue=" + page.returnValue);
                     if (page.returnValue == 0)
                         File.WriteAllBytes(w[1], page.pPageSettingbyte);
