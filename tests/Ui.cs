@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -13,43 +14,42 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// One UI thread for the tests, with its message loop, where the forms are made and used as the
-    /// program's start uses them; helpers to reach a form's controls, click them as the mouse does,
+    /// One UI thread for the tests, where every form is made and used as the program's start uses
+    /// them (their dialogs run their own message loops, and so does the start itself; Mono's X11
+    /// driver belongs to the thread that first makes a control); helpers to reach a form's controls, click them as the mouse does,
     /// and answer the message boxes that come up.
     /// </summary>
     static class Ui
     {
-        static readonly Control invoker;
+        static readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
 
         static Ui()
         {
-            var ready = new ManualResetEvent(false);
-            Control control = null;
             new Thread(() =>
             {
-                control = new Control();
-                control.CreateControl();
-                ready.Set();
-                Application.Run();
+                foreach (Action action in queue.GetConsumingEnumerable())
+                    action();
             }) { IsBackground = true }.Start();
-            ready.WaitOne();
-            invoker = control;
         }
 
         /// <summary>Runs the action on the UI thread and throws what it threw.</summary>
         public static void Run(Action action)
         {
             Exception error = null;
-            invoker.Invoke(new Action(() =>
+            var done = new ManualResetEventSlim();
+            queue.Add(() =>
             {
                 try { action(); }
                 catch (Exception ex) { error = ex; }
-            }));
+                done.Set();
+            });
+            if (!done.Wait(TimeSpan.FromMinutes(2)))
+                throw new TimeoutException();
             if (error != null)
                 ExceptionDispatchInfo.Capture(error).Throw();
         }
 
-        /// <summary>Shows the dialog modally, as the program does, and acts on it once it is shown.</summary>
+        /// <summary>Shows the dialog modally, as the program does, acts on it once it is shown, then disposes it.</summary>
         public static void ShowDialog(Form form, Action act)
         {
             Exception error = null;
@@ -58,7 +58,8 @@ namespace Tests
                 try { act(); }
                 catch (Exception ex) { error = ex; form.Close(); }
             }));
-            form.ShowDialog();
+            using (form)
+                form.ShowDialog();
             if (error != null)
                 ExceptionDispatchInfo.Capture(error).Throw();
         }
@@ -70,12 +71,18 @@ namespace Tests
                 .GetValue(owner is Type ? null : owner);
         }
 
+        /// <summary>A mouse message to the control, at x, y of its client area.</summary>
+        public static void Mouse(Control control, int message, int x, int y, int buttons)
+        {
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(control, new object[] { Message.Create(control.Handle, message, (IntPtr)buttons, (IntPtr)(x | y << 16)) });
+        }
+
         /// <summary>A left click as the mouse gives it: button down, then up, over the control.</summary>
         public static void Click(Control control)
         {
-            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
-            wndProc.Invoke(control, new object[] { Message.Create(control.Handle, 0x201, (IntPtr)1, (IntPtr)(5 | 5 << 16)) });
-            wndProc.Invoke(control, new object[] { Message.Create(control.Handle, 0x202, IntPtr.Zero, (IntPtr)(5 | 5 << 16)) });
+            Mouse(control, 0x201, 5, 5, 1);
+            Mouse(control, 0x202, 5, 5, 0);
         }
 
         public static void Click(object form, string button)
@@ -87,32 +94,22 @@ namespace Tests
         public static List<string> AnswerMessageBoxes(Action action)
         {
             var texts = new List<string>();
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
-                {
-                    texts.Add(Get<string>(box, "msgbox_text"));
-                    box.Close();
-                }
-            };
             Run(() =>
             {
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                    {
+                        texts.Add(Get<string>(box, "msgbox_text"));
+                        box.Close();
+                    }
+                };
                 timer.Start();
                 try { action(); }
                 finally { timer.Dispose(); }
             });
             return texts;
-        }
-
-        /// <summary>Lets the message loop run until the condition holds (or ten seconds pass).</summary>
-        public static void Wait(Func<bool> condition)
-        {
-            for (int i = 0; i < 200 && !condition(); i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(50);
-            }
         }
 
         public static string TempDir()
