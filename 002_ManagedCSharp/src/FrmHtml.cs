@@ -173,14 +173,14 @@ namespace ManagedCSharp {
             this.lblPage = new System.Windows.Forms.Label();
             this.wbMain = new System.Windows.Forms.WebBrowser();
             this.SuspendLayout();
-            this.btnCancel.BackColor = System.Drawing.Color.Transparent;
+            this.btnCancel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(52)))), ((int)(((byte)(52)))), ((int)(((byte)(52)))));
             this.btnCancel.FlatAppearance.BorderSize = 0;
             this.btnCancel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnCancel.Font = new System.Drawing.Font("メイリオ", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.btnCancel.Font = new System.Drawing.Font("メイリオ", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.btnCancel.ForeColor = System.Drawing.Color.White;
-            this.btnCancel.Location = new System.Drawing.Point(850, 0);
+            this.btnCancel.Location = new System.Drawing.Point(840, 0);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.Size = new System.Drawing.Size(38, 40);
+            this.btnCancel.Size = new System.Drawing.Size(50, 50);
             this.btnCancel.TabIndex = 9;
             this.btnCancel.Text = "×";
             this.btnCancel.TextAlign = System.Drawing.ContentAlignment.TopLeft;
