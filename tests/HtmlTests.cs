@@ -168,5 +168,34 @@ namespace Tests
             });
             Assert.Equal(new[] { "次はありません" }, messages);
         }
+
+        [Fact]
+        public void ViewerThatCannotLoadClosesAndTheNextOpenWorks()
+        {
+            string missing = Path.Combine(Ui.TempDir(), "nothere.html");
+            string path = ThreePages();
+            int value = 0;
+            var messages = Ui.AnswerMessageBoxes(() =>
+            {
+                tohtml.FrmHtmlOpen(IntPtr.Zero, IntPtr.Zero, 100, 100, ref value, missing);
+                Assert.False(FrmHtml.IsShown());
+
+                tohtml.FrmHtmlOpen(IntPtr.Zero, IntPtr.Zero, 100, 100, ref value, path);
+                FrmHtml viewer = FrmHtml.Instance;
+                try
+                {
+                    Assert.True(FrmHtml.IsShown());
+                    Ui.Get<TextBox>(viewer, "txtSearch").Text = "banana";
+                    Ui.Click(viewer, "btnSearch");
+                    Assert.Equal("1 件", Ui.Get<Label>(viewer, "lblCount").Text);
+                }
+                finally
+                {
+                    Ui.Click(viewer, "btnCancel");
+                }
+            });
+            Assert.Single(messages);
+            Assert.Contains(missing, messages[0]);
+        }
     }
 }

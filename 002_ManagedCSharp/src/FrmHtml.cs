@@ -94,6 +94,8 @@ namespace ManagedCSharp {
             } catch (BMPFileNotFoundException ex) {
                 WriteLog(2, "loadhtml error:" + ex.Message);
                 MessageBox.Show(ex.Message);
+                // 読み込めなければビューアを閉じる(次の表示で作り直す)
+                Close();
             }
         }
 
