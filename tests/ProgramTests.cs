@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using ManagedCSharp;
 using Xunit;
@@ -13,6 +14,7 @@ namespace Tests
         public void TypedCommandsRunOneByOneUntilQuit()
         {
             string json = Path.Combine(Ui.TempDir(), "notes.json");
+            string missing = Path.Combine(Ui.TempDir(), "missing.json");
             File.WriteAllText(json, "{\"tgoid\": 1, \"a\": [{\"data\": {\"oid\": 1, \"fname\": \"DejaVu Sans\", \"fsize\": 12, \"hon\": \"note\", \"r\": 255, \"g\": 255, \"b\": 160}}]}");
             TextReader stdin = Console.In;
             TextWriter stdout = Console.Out;
@@ -20,7 +22,7 @@ namespace Tests
             int result = -1;
             try
             {
-                Console.SetIn(new StringReader("fusen " + json + "\nfusen-update 0 1\nfusen-close\nunknown\nfusen\nquit\nfusen " + json + "\n"));
+                Console.SetIn(new StringReader("fusen " + missing + "\nfusen " + json + "\nfusen-update 0 1\nfusen-close\nunknown\nfusen\nquit\nfusen " + json + "\n"));
                 Console.SetOut(output);
                 Ui.Run(() => result = SayFormulaApi.Program.SolvePrimalProblem(new object[0]));
             }
@@ -33,8 +35,10 @@ namespace Tests
             var view = Ui.Get<Form>(typeof(FrmFusenView), "_instance");
             Assert.True(view.IsDisposed);
             string[] lines = output.ToString().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
-            Assert.Equal(2, lines.Length);
-            Assert.All(lines, line => Assert.StartsWith("usage:", line));
+            Assert.Equal(3, lines.Length);
+            Assert.StartsWith("error: ", lines[0]);
+            Assert.Contains(missing, lines[0]);
+            Assert.All(lines.Skip(1), line => Assert.StartsWith("usage:", line));
         }
     }
 }

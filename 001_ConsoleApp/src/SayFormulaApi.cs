@@ -43,7 +43,7 @@ namespace SayFormulaApi
                 }
                 catch (Exception ex)
                 {
-                    Console.WriteLine("error: " + ex.Message);
+                    Console.WriteLine("error: " + ex.GetBaseException().Message);
                 }
             }
             host.BeginInvoke(new Action(Application.ExitThread));
