@@ -13,8 +13,9 @@ namespace Tests
         [Fact]
         public void TypedCommandsRunOneByOneUntilQuit()
         {
-            string json = Path.Combine(Ui.TempDir(), "notes.json");
-            string missing = Path.Combine(Ui.TempDir(), "missing.json");
+            string dir = Ui.TempDir();
+            string json = Path.Combine(dir, "notes.json");
+            string missing = Path.Combine(dir, "missing.json");
             File.WriteAllText(json, "{\"tgoid\": 1, \"a\": [{\"data\": {\"oid\": 1, \"fname\": \"DejaVu Sans\", \"fsize\": 12, \"hon\": \"note\", \"r\": 255, \"g\": 255, \"b\": 160}}]}");
             TextReader stdin = Console.In;
             TextWriter stdout = Console.Out;
