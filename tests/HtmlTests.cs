@@ -105,20 +105,30 @@ namespace Tests
                     Assert.Equal(new[] { "1", "3", "1" }, searched);
                     Assert.Equal("background-color:orange", browser.Document.GetElementById("SeachID0").Style);
                     Assert.Throws<BMPIllegalCharacterException>(() => bm.SearchString("a<b"));
+                    Assert.Equal(0, bm.SearchString(""));
 
                     bm.GotoSpecifiedPage(2);
                     Assert.Equal("2", View(browser).ScrolledElement.GetAttribute("name"));
                     Assert.Equal("指定されたページ[9]はありません", Assert.Throws<BMPNoSuchPageException>(() => bm.GotoSpecifiedPage(9)).Message);
 
-                    browser.Document.GetElementsByTagName("a").Cast<HtmlElement>().Single(a => a.GetAttribute("href") == "about:blank#3").RaiseEvent("onclick");
+                    Action clickLinkToPage3 = () => browser.Document.GetElementsByTagName("a").Cast<HtmlElement>().Single(a => a.GetAttribute("href") == "about:blank#3").RaiseEvent("onclick");
+                    clickLinkToPage3();
                     Assert.Equal(new[] { "3" }, moved);
                     Assert.Equal("3", View(browser).ScrolledElement.GetAttribute("name"));
 
+                    bm.SearchString("apple");
                     bm.RevokeSearchResult();
                     Assert.DoesNotContain("SeachID", browser.Document.Body.InnerHtml);
+                    clickLinkToPage3();
+                    Assert.Equal(new[] { "3", "3" }, moved);
 
                     new BrowserManipulator(browser, ThreePages(new string('x', BrowserManipulator.MAX_BYTES)), moved.Add, searched.Add, "yellow", "orange");
                     Assert.Contains("<BR>Following line has been deleted.</DIV>", browser.Document.Body.InnerHtml);
+                    // Over the limit only within the last hundred characters
+                    string edge = Path.Combine(Ui.TempDir(), "edge.html");
+                    File.WriteAllText(edge, "<html><body>" + new string('x', BrowserManipulator.MAX_BYTES) + "</body></html>");
+                    new BrowserManipulator(browser, edge, moved.Add, searched.Add, "yellow", "orange");
+                    Assert.EndsWith("x<BR>Following line has been deleted.", browser.Document.Body.InnerHtml);
                     Assert.Throws<BMPFileNotFoundException>(() => new BrowserManipulator(browser, "/no/such/file.html", moved.Add, searched.Add, "yellow", "orange"));
                 }
                 finally

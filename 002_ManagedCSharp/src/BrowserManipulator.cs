@@ -89,9 +89,8 @@ namespace ManagedCSharp
                 {
                     int new_length = 0;
                     // The prefix grows in steps of 100 chars and the loop stops at the first
-                    // prefix whose UTF-8 size exceeds MAX_BYTES. If the whole text never exceeds
-                    // it, new_length ends at the first step past the last checked one, which can
-                    // be at or beyond html.Length.
+                    // prefix whose UTF-8 size exceeds MAX_BYTES. When only the whole text exceeds
+                    // it, new_length ends at or past html.Length and the whole text is kept.
                     for (new_length= 0;new_length<html.Length;new_length+=100)
                     {
                         string new_string = html.Substring(0, new_length);
@@ -99,7 +98,7 @@ namespace ManagedCSharp
                             break;
                     }
 
-                    html = html.Substring(0, new_length);
+                    html = html.Substring(0, Math.Min(new_length, html.Length));
                     // Cuts back to the last '>' so no tag is left half-written, then appends
                     // DELETE_MESSAGE. With no '>' at all, LastIndexOf gives -1 and only the
                     // message remains.
@@ -149,6 +148,10 @@ namespace ManagedCSharp
                 // Every failure in loading or setting up, not only a missing file, surfaces as
                 // this exception, and only its message is kept.
                 throw new BMPFileNotFoundException(ex.Message);
+            }
+            finally
+            {
+                webClient.Dispose();
             }
         }
 
@@ -258,7 +261,8 @@ namespace ManagedCSharp
             var search_start_pos = 0;
             while (true)
             {
-                var pos = src_html.IndexOf(kw, search_start_pos);
+                // An empty word finds nothing; IndexOf would match it at the same place forever.
+                var pos = kw == "" ? -1 : src_html.IndexOf(kw, search_start_pos);
                 if ( pos < 0 )
                 {
                     // 最後の部分を追加
@@ -367,8 +371,11 @@ namespace ManagedCSharp
         public void RevokeSearchResult()
         {
             searching = false;
-            // Restores the markup read in the constructor, without the highlight spans.
+            // Restores the markup read in the constructor, without the highlight spans, and
+            // attaches the link handlers again to the rebuilt elements.
             br.Document.Body.InnerHtml = html;
+            BrowserWait(br);
+            AddCallback(br.Document);
         }
     }
 
