@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 using ManagedCSharp;
@@ -62,6 +63,40 @@ namespace Tests
             File.WriteAllText(path, pdf.ToString(), Encoding.ASCII);
         }
 
+        [DllImport("libc")]
+        static extern int dup(int fd);
+
+        [DllImport("libc")]
+        static extern int dup2(int fd, int fd2);
+
+        static string ReadShared(string path)
+        {
+            using (var reader = new StreamReader(new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                return reader.ReadToEnd();
+        }
+
+        /// <summary>Runs the action with the native standard error (where the stand-ins print) going to a file until wanted shows there, for at most 30 s; returns what was printed.</summary>
+        static string NativeStandardError(Action action, string wanted)
+        {
+            string path = Path.Combine(Ui.TempDir(), "stderr.txt");
+            int saved = dup(2);
+            using (var file = new FileStream(path, FileMode.Create, FileAccess.Write, FileShare.ReadWrite))
+            {
+                dup2((int)file.SafeFileHandle.DangerousGetHandle(), 2);
+                try
+                {
+                    action();
+                    for (int i = 0; i < 300 && !ReadShared(path).Contains(wanted); i++)
+                        System.Threading.Thread.Sleep(100);
+                }
+                finally
+                {
+                    dup2(saved, 2);
+                }
+            }
+            return ReadShared(path);
+        }
+
         [Fact]
         public void ExecToHtmlConvertsBothPagesInTheBackground()
         {
@@ -79,6 +114,19 @@ namespace Tests
             Assert.Contains("<a name=\"2\">", text);
             Assert.Contains("First page text", text);
             Assert.Contains("Second page text", text);
+
+            // A converter that cannot be started: the host window is told all the same, with wParam 0.
+            string converter = Path.Combine(Path.GetDirectoryName(typeof(tohtml).Assembly.Location), "poppler", "bin", "pdftohtml.exe");
+            File.Move(converter, converter + ".off");
+            try
+            {
+                string printed = NativeStandardError(() => tohtml.ExecToHtml((IntPtr)0x1234, dir, "in.pdf", html + "2", ""), "SendMessage");
+                Assert.Contains("User32 SendMessage(0x1234, 0x8065, 0, 0)", printed);
+            }
+            finally
+            {
+                File.Move(converter + ".off", converter);
+            }
         }
 
         [Fact]

@@ -44,6 +44,12 @@ namespace ManagedCSharp
                 // completion.
                 SendMessage(hwndOutMoat, WM_APP_DONE_TOHTML, (IntPtr)1, (IntPtr)0);
             });
+            // When the converter cannot be started the host is still told, with wParam 0.
+            TaskWaitAndLoadClose.ContinueWith(t =>
+            {
+                WriteLog(2, "tohtml error:" + t.Exception.GetBaseException().Message);
+                SendMessage(hwndOutMoat, WM_APP_DONE_TOHTML, (IntPtr)0, (IntPtr)0);
+            }, TaskContinuationOptions.OnlyOnFaulted);
 
             return 0;
 
