@@ -73,7 +73,7 @@ namespace Tests
         }
 
         [Fact]
-        public void JsonThatDoesNotParseShowsNoNotes()
+        public void JsonThatDoesNotParseOrLacksTheTargetShowsNoNotesAndCloses()
         {
             Ui.Run(() =>
             {
@@ -81,6 +81,11 @@ namespace Tests
                 Assert.True(FrmFusenView.IsShown());
                 Assert.Null(Ui.Get<PictureBox[]>(view, "PicAry"));
                 view.CloseForm();
+
+                view = Show("{\"a\": [" + Note(1, "one") + "]}");
+                Assert.Null(Ui.Get<PictureBox[]>(view, "PicAry"));
+                view.CloseForm();
+                Assert.False(FrmFusenView.IsShown());
             });
         }
     }

@@ -162,6 +162,8 @@ namespace ManagedCSharp {
                 TgtObjId = (int)JsonsonObj["tgoid"];
 			} catch (Exception ex) {
                  WriteLog(2, "jsonson totalcount error:" + ex.Message);
+                // No boxes are made, so the count goes back to 0 as well.
+                TotalCountjson = 0;
                 return; 
             }
             CreatePicAry();
@@ -188,6 +190,7 @@ namespace ManagedCSharp {
         {
 			// 吹き出しを描画するための描画エレメントを開放する        	
 			for (int i = 0; i < TotalCountjson; i++) {
+    			if (PicAry[i].Image != null) PicAry[i].Image.Dispose();
     			PicAry[i].Dispose();
 			}
         }
@@ -292,7 +295,11 @@ namespace ManagedCSharp {
 
 				// グラフィクスを開放する
 				TgtGrap.Dispose();
+				thisfont.Dispose();
+				bushNext.Dispose();
+				sf2.Dispose();
                                 
+                if (PicAry [i].Image != null) PicAry [i].Image.Dispose();
                 PicAry [i].Image = OneBmp;
                 
 				// 変更点は、対象付箋の時に
@@ -307,7 +314,7 @@ namespace ManagedCSharp {
                 
 			} catch (Exception ex) {
                  WriteLog(2, "jsonson totalcount error:" + ex.Message+ " fusen:"+i.ToString());
-                return; 
+                break; 
             }
         }
 		CalcGra.Dispose();
