@@ -181,7 +181,7 @@ namespace ManagedCSharp
                 string text = outtext.Text;
                 int pos = outtext.SelectionStart;
                 string len = text.Insert(pos, stInsertStr);
-                if ((len + stInsertStr).Length <= outtext.MaxLength)
+                if (len.Length <= outtext.MaxLength)
                 {
                     outtext.Text = len;
                 }
@@ -202,7 +202,7 @@ namespace ManagedCSharp
                 string text = outtext.Text;
                 int pos = outtext.SelectionStart;
                 string len = text.Insert(pos, stInsertStr);
-                if ((len + stInsertStr).Length <= outtext.MaxLength)
+                if (len.Length <= outtext.MaxLength)
                 {
                     outtext.Text = len;
                 }
