@@ -445,13 +445,14 @@ namespace ManagedCSharp
 				try
 				{
 					byte[] res = wc.UploadValues(url, postvar);
-					WriteLog(0, "writelog2-exp-upload done:res="+res.ToString());
+					WriteLog(0, "writelog2-exp-upload done:res="+Encoding.UTF8.GetString(res));
 				}
 				catch (WebException ex)
 				{
 					WriteLog(0, "writelog2-exp-upload error:"+ex.Message);
 					upldErrCount += 1;
 					upldErrMsg = ex.Message;
+					wc.Dispose();
 					break;
 				}
 				wc.Dispose();
